@@ -10,6 +10,7 @@ using System.IO;
 
 public partial class SmithAndWesson_M_And_P9_MelongunPlugin : BaseUnityPlugin
 {
+	private static string BasePath;
 	static SmithAndWesson_M_And_P9_MelongunPlugin()
 	{
 		BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
